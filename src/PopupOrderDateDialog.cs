@@ -1,10 +1,7 @@
 using System;
 using Android.App;
-using Android.Content;
 using Android.Graphics.Drawables;
 using Android.OS;
-using Android.Renderscripts;
-using Android.Text;
 using Android.Views;
 using Android.Widget;
 
