@@ -92,7 +92,7 @@ namespace Android.Views
 
     /// <summary>
     /// Builds views from the app's layout files, Resources/layout/&lt;name&gt;.axml beside the app's
-    /// assembly, naming them by the app's Resource ids.
+    /// assembly, naming them by the app's Resource ids; the views are never attached to a root.
     /// </summary>
     public class LayoutInflater
     {
@@ -109,14 +109,7 @@ namespace Android.Views
         {
             string name = ResourceFields("Layout").Single(field => (int)field.GetValue(null) == resource).Name;
             string path = Path.Combine(Path.GetDirectoryName(app.Location), "Resources", "layout", name + ".axml");
-            View view = Create(XDocument.Load(path).Root);
-            if (root != null && attachToRoot)
-            {
-                root.Children.Add(view);
-                return root;
-            }
-
-            return view;
+            return Create(XDocument.Load(path).Root);
         }
 
         private View Create(XElement element)
