@@ -62,10 +62,7 @@ namespace Android.App
 
     public enum DialogFragmentStyle
     {
-        Normal = 0,
-        NoTitle = 1,
-        NoFrame = 2,
-        NoInput = 3
+        NoFrame = 2
     }
 
     /// <summary>
