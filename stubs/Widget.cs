@@ -46,39 +46,43 @@ namespace Android.Widget
     /// </summary>
     public class DatePicker : View
     {
-        private static readonly DateTime Epoch = new DateTime(1970, 1, 1);
+        private static readonly DateTime Epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
         private DateTime date = DateTime.Today;
         private DateTime minDate = DateTime.MinValue;
         private DateTime maxDate = DateTime.MaxValue;
 
         /// <summary>
-        /// The picked day, with no time of day.
+        /// The picked day, with no time of day and no time zone kind.
         /// </summary>
         public DateTime DateTime
         {
             get { return date; }
-            set { date = value.Date < minDate.Date ? minDate.Date : value.Date > maxDate.Date ? maxDate.Date : value.Date; }
+            set
+            {
+                date = value.Date < minDate.Date ? minDate.Date : value.Date > maxDate.Date ? maxDate.Date : value.Date;
+                date = DateTime.SpecifyKind(date, DateTimeKind.Unspecified);
+            }
         }
 
         /// <summary>
-        /// The first day that can be picked, in milliseconds since 1970-01-01; setting it pulls the
-        /// picked day inside.
+        /// The first day that can be picked, in milliseconds since 1970-01-01 UTC, read in the local
+        /// time zone; setting it pulls the picked day inside.
         /// </summary>
         public long MinDate
         {
-            get { return (long)(minDate - Epoch).TotalMilliseconds; }
-            set { minDate = Epoch.AddMilliseconds(value); DateTime = date; }
+            get { return (long)(minDate.ToUniversalTime() - Epoch).TotalMilliseconds; }
+            set { minDate = Epoch.AddMilliseconds(value).ToLocalTime(); DateTime = date; }
         }
 
         /// <summary>
-        /// The last day that can be picked, in milliseconds since 1970-01-01; setting it pulls the
-        /// picked day inside.
+        /// The last day that can be picked, in milliseconds since 1970-01-01 UTC, read in the local
+        /// time zone; setting it pulls the picked day inside.
         /// </summary>
         public long MaxDate
         {
-            get { return (long)(maxDate - Epoch).TotalMilliseconds; }
-            set { maxDate = Epoch.AddMilliseconds(value); DateTime = date; }
+            get { return (long)(maxDate.ToUniversalTime() - Epoch).TotalMilliseconds; }
+            set { maxDate = Epoch.AddMilliseconds(value).ToLocalTime(); DateTime = date; }
         }
     }
 

@@ -51,22 +51,40 @@ namespace DeliveryMobile
             Assert.False(cancelled.Dialog.IsShowing);
         }
 
-        [Fact]
-        public void DatePicksOutsideTheLimitsGiveTheLimitsDaysAtThePassedTime()
+        [Theory]
+        [InlineData(null, 9, 20)]
+        [InlineData("America/New_York", 0, 0)]
+        public void DatePicksOutsideTheLimitsGiveTheLimitsDaysAtThePassedTime(string timeZone, int minHour, int maxHour)
         {
-            var picked = new List<DateTime>();
-            foreach (var pick in new[] { new DateTime(2026, 12, 1), new DateTime(2027, 1, 5) })
+            string savedTimeZone = Environment.GetEnvironmentVariable("TZ");
+            try
             {
-                var dialog = new PopupOrderDateDialog("Cancel", "", new DateTime(2026, 12, 20, 18, 47, 0));
-                dialog.MinDate = new DateTime(2026, 12, 10, 9, 0, 0);
-                dialog.MaxDate = new DateTime(2026, 12, 31, 20, 0, 0);
-                dialog.OnOk += dateTime => picked.Add(dateTime);
-                dialog.Show(new Activity());
-                dialog.View.FindViewById<DatePicker>(Resource.Id.datePicker).DateTime = pick;
-                Tap(dialog, Resource.Id.okButton);
-            }
+                if (timeZone != null)
+                {
+                    // A zone behind UTC, where a local midnight limit read as UTC falls a day early.
+                    Environment.SetEnvironmentVariable("TZ", timeZone);
+                    TimeZoneInfo.ClearCachedData();
+                }
 
-            Assert.Equal(new[] { new DateTime(2026, 12, 10, 18, 47, 0), new DateTime(2026, 12, 31, 18, 47, 0) }, picked);
+                var picked = new List<DateTime>();
+                foreach (var pick in new[] { new DateTime(2026, 12, 1), new DateTime(2027, 1, 5) })
+                {
+                    var dialog = new PopupOrderDateDialog("Cancel", "", new DateTime(2026, 12, 20, 18, 47, 0));
+                    dialog.MinDate = new DateTime(2026, 12, 10, minHour, 0, 0);
+                    dialog.MaxDate = new DateTime(2026, 12, 31, maxHour, 0, 0);
+                    dialog.OnOk += dateTime => picked.Add(dateTime);
+                    dialog.Show(new Activity());
+                    dialog.View.FindViewById<DatePicker>(Resource.Id.datePicker).DateTime = pick;
+                    Tap(dialog, Resource.Id.okButton);
+                }
+
+                Assert.Equal(new[] { new DateTime(2026, 12, 10, 18, 47, 0), new DateTime(2026, 12, 31, 18, 47, 0) }, picked);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", savedTimeZone);
+                TimeZoneInfo.ClearCachedData();
+            }
         }
 
         [Theory]
