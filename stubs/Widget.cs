@@ -71,7 +71,6 @@ namespace Android.Widget
         /// </summary>
         public long MinDate
         {
-            get { return (long)(minDate.ToUniversalTime() - Epoch).TotalMilliseconds; }
             set { minDate = Epoch.AddMilliseconds(value).ToLocalTime(); DateTime = date; }
         }
 
@@ -81,7 +80,6 @@ namespace Android.Widget
         /// </summary>
         public long MaxDate
         {
-            get { return (long)(maxDate.ToUniversalTime() - Epoch).TotalMilliseconds; }
             set { maxDate = Epoch.AddMilliseconds(value).ToLocalTime(); DateTime = date; }
         }
     }
