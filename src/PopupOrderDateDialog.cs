@@ -71,18 +71,18 @@ namespace DeliveryMobile
 
             // Unix epoch; DatePicker limits are milliseconds since it in UTC, so the local limits are
             // turned to UTC first. A limit of 2 Jan 1970 UTC gives 86,400,000.
-            var d99 = new DateTime(1970, 1, 1);
+            var epoch = new DateTime(1970, 1, 1);
             // The default MinValue and MaxValue mean no limit and leave the picker's own range
             // untouched.
             if (minDate > DateTime.MinValue)
             {
-                var milliseconds = System.Convert.ToInt64((minDate.ToUniversalTime() - d99).TotalMilliseconds);
+                var milliseconds = System.Convert.ToInt64((minDate.ToUniversalTime() - epoch).TotalMilliseconds);
                 datePicker.MinDate = milliseconds;
             }
 
             if (maxDate < DateTime.MaxValue)
             {
-                var milliseconds = System.Convert.ToInt64((maxDate.ToUniversalTime() - d99).TotalMilliseconds);
+                var milliseconds = System.Convert.ToInt64((maxDate.ToUniversalTime() - epoch).TotalMilliseconds);
                 datePicker.MaxDate = milliseconds;
             }
 
