@@ -76,14 +76,12 @@ namespace DeliveryMobile
             // untouched.
             if (minDate > DateTime.MinValue)
             {
-                var milliseconds = System.Convert.ToInt64((minDate.ToUniversalTime() - epoch).TotalMilliseconds);
-                datePicker.MinDate = milliseconds;
+                datePicker.MinDate = System.Convert.ToInt64((minDate.ToUniversalTime() - epoch).TotalMilliseconds);
             }
 
             if (maxDate < DateTime.MaxValue)
             {
-                var milliseconds = System.Convert.ToInt64((maxDate.ToUniversalTime() - epoch).TotalMilliseconds);
-                datePicker.MaxDate = milliseconds;
+                datePicker.MaxDate = System.Convert.ToInt64((maxDate.ToUniversalTime() - epoch).TotalMilliseconds);
             }
 
             okButton.Click += (sender, e) =>

@@ -70,8 +70,7 @@ namespace DeliveryMobile
             {
                 // Rebuilds the result on the original date, so picking a time never moves the
                 // order to another day.
-                var dateTime = this.dateTime.Date.AddHours((int)timePicker.CurrentHour).AddMinutes((int)timePicker.CurrentMinute);
-                OnOk?.Invoke(dateTime);
+                OnOk?.Invoke(this.dateTime.Date.AddHours((int)timePicker.CurrentHour).AddMinutes((int)timePicker.CurrentMinute));
 
                 Dismiss();
             };
