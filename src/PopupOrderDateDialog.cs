@@ -121,9 +121,9 @@ namespace DeliveryMobile
         {
             base.OnStart();
 
-            // -2 is wrap_content, so the window shrinks to the picker's size; applied after
+            // The window wraps its content, so it shrinks to the picker's size; applied after
             // base.OnStart when the window exists.
-            Dialog.Window.SetLayout(-2, -2);
+            Dialog.Window.SetLayout(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
         }
 
         public override void OnCreate(Bundle savedInstanceState)

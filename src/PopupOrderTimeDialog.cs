@@ -105,9 +105,9 @@ namespace DeliveryMobile
         {
             base.OnStart();
 
-            // -2 is wrap_content for both width and height; set after base.OnStart because the
-            // window is only laid out then.
-            Dialog?.Window?.SetLayout(-2, -2);
+            // The window wraps its content in both width and height; set after base.OnStart
+            // because the window is only laid out then.
+            Dialog?.Window?.SetLayout(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
         }
 
         public override void OnCreate(Bundle savedInstanceState)

@@ -47,6 +47,11 @@ namespace Android.Views
     {
         internal List<View> Children { get; } = new List<View>();
 
+        public class LayoutParams
+        {
+            public const int WrapContent = -2;
+        }
+
         internal override View Find(int id)
         {
             return base.Find(id) ?? Children.Select(child => child.Find(id)).FirstOrDefault(view => view != null);
